@@ -22,7 +22,7 @@ namespace DNNData
 [global::System.ComponentModel.DataAnnotations.MetadataTypeAttribute(typeof(vw_UserRoles.vw_UserRolesMetadata))]
 [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
 [EdmEntityTypeAttribute(NamespaceName="DotNetNuke5Model", Name="vw_UserRoles")]
-public class vw_UserRoles : EntityObject
+public class vw_UserRoles : EntityObject, global::LightSwitchApplication.vw_UserRole.DetailsClass.IImplementation
 {
         public static vw_UserRoles Createvw_UserRoles(int userRoleID, int roleID, int userID, int portalID, global::System.String roleName, global::System.String username, global::System.String displayName, global::System.Boolean isPublic, global::System.Boolean autoAssignment)
         {
@@ -743,7 +743,7 @@ public class DotNetNuke5Entities : ObjectContext
 [global::System.Serializable()]
 [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
 [EdmEntityTypeAttribute(NamespaceName="DotNetNuke5Model", Name="Category")]
-public class Category : EntityObject
+public class Category : EntityObject, global::LightSwitchApplication.Category.DetailsClass.IImplementation
 {
         public static Category CreateCategory(global::System.Int32 id, global::System.String categoryName)
         {
@@ -806,6 +806,14 @@ public class Category : EntityObject
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Post>("DotNetNuke5Model.Post_Category", "Posts", value);
                 }
+            }
+        }
+
+        global::System.Collections.IEnumerable global::LightSwitchApplication.Category.DetailsClass.IImplementation.Posts
+        {
+            get
+            {
+                return this.Posts;
             }
         }
 

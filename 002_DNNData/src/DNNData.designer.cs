@@ -1,3 +1,11 @@
+[assembly: global::System.Data.Objects.DataClasses.EdmSchemaAttribute()]
+#region EDM Relationship Metadata
+
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("DotNetNuke5Model", "Post_Category", "Categories", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::DNNData.Category), "Posts", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::DNNData.Post), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("DotNetNuke5Model", "Message_Post", "Posts", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::DNNData.Post), "Messages", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::DNNData.Message), true)]
+
+#endregion
+
 namespace DNNData
 {
     using System;
@@ -15,7 +23,7 @@ namespace DNNData
     [EdmEntityTypeAttribute(NamespaceName="DotNetNuke5Model", Name="Message")]
     [DataContractAttribute(IsReference=true)]
     [Serializable()]
-    public partial class Message : EntityObject
+    public partial class Message : EntityObject, global::LightSwitchApplication.Message.DetailsClass.IImplementation
     {
         #region Factory Method
         /// <summary>
@@ -304,6 +312,17 @@ namespace DNNData
                 }
             }
         }
+        global::Microsoft.LightSwitch.Internal.IEntityImplementation global::LightSwitchApplication.Message.DetailsClass.IImplementation.Post
+        {
+            get
+            {
+                return this.Post;
+            }
+            set
+            {
+                this.Post = (global::DNNData.Post)value;
+            }
+        }
 
         #endregion
 
@@ -315,7 +334,7 @@ namespace DNNData
     [EdmEntityTypeAttribute(NamespaceName="DotNetNuke5Model", Name="Post")]
     [DataContractAttribute(IsReference=true)]
     [Serializable()]
-    public partial class Post : EntityObject
+    public partial class Post : EntityObject, global::LightSwitchApplication.Post.DetailsClass.IImplementation
     {
         #region Factory Method
         /// <summary>
@@ -599,6 +618,24 @@ namespace DNNData
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::DNNData.Message>("DotNetNuke5Model.Message_Post", "Messages", value);
                 }
+            }
+        }
+        global::System.Collections.IEnumerable global::LightSwitchApplication.Post.DetailsClass.IImplementation.Messages
+        {
+            get
+            {
+                return this.Messages;
+            }
+        }
+        global::Microsoft.LightSwitch.Internal.IEntityImplementation global::LightSwitchApplication.Post.DetailsClass.IImplementation.Category
+        {
+            get
+            {
+                return this.Category;
+            }
+            set
+            {
+                this.Category = (global::DNNData.Category)value;
             }
         }
 
