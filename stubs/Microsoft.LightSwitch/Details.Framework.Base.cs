@@ -1,10 +1,8 @@
 // Stand-in for the LightSwitch runtime: the details classes behind entities, data services and
 // the data workspace, the member sets, and the delegates of the generated stubs (see Application.cs).
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using Microsoft.LightSwitch.Details.Framework;
 using Microsoft.LightSwitch.Framework;
 using Microsoft.LightSwitch.Framework.Base;
 using Microsoft.LightSwitch.Internal;
@@ -34,7 +32,7 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
         private readonly DetailsStub<TDetails, TData> stub;
         private readonly Func<TDetails, object> createMember;
 
-        internal DetailsEntry(string name, DetailsStub<TDetails, TData> stub, Func<TDetails, object> createMember)
+        internal DetailsEntry(DetailsStub<TDetails, TData> stub, Func<TDetails, object> createMember)
         {
             this.stub = stub;
             this.createMember = createMember;

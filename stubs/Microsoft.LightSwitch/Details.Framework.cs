@@ -29,7 +29,7 @@ namespace Microsoft.LightSwitch.Details.Framework
             internal readonly Action<TEntity> OnValueChanged;
 
             public Entry(string name, DetailsStub<TDetails, Data> stub, Func<TEntity, bool> computeIsReadOnly, Action<TEntity, EntityValidationResultsBuilder> validate, Func<TDetails, TValue> getImplementationValue, Action<TDetails, TValue> setImplementationValue, Action<TEntity> onValueChanged)
-                : base(name, stub, d => new EntityStorageProperty<TEntity, TDetails, TValue>())
+                : base(stub, d => new EntityStorageProperty<TEntity, TDetails, TValue>())
             {
                 this.GetImplementationValue = getImplementationValue;
                 this.SetImplementationValue = setImplementationValue;
@@ -51,7 +51,7 @@ namespace Microsoft.LightSwitch.Details.Framework
             internal readonly Action<TEntity> OnValueChanged;
 
             public Entry(string name, DetailsStub<TDetails, Data> stub, Func<TEntity, bool> computeIsReadOnly, Action<TEntity, EntityValidationResultsBuilder> validate, Func<TDetails, TValue> getImplementationValue, Action<TDetails, TValue> setImplementationValue, Action<TDetails> refresh, Action<TEntity> onValueChanged)
-                : base(name, stub, d => new EntityReferenceProperty<TEntity, TDetails, TValue>())
+                : base(stub, d => new EntityReferenceProperty<TEntity, TDetails, TValue>())
             {
                 this.GetImplementationValue = getImplementationValue;
                 this.SetImplementationValue = setImplementationValue;
@@ -72,7 +72,7 @@ namespace Microsoft.LightSwitch.Details.Framework
             internal readonly Func<TDetails, IEnumerable> GetEntityCollection;
 
             public Entry(string name, DetailsStub<TDetails, Data> stub, Func<TDetails, IEnumerable<TValue>> getReferencedEntities, Func<TDetails, IEnumerable> getEntityCollection)
-                : base(name, stub, d => new EntityCollectionProperty<TEntity, TDetails, TValue>())
+                : base(stub, d => new EntityCollectionProperty<TEntity, TDetails, TValue>())
             {
                 this.GetReferencedEntities = getReferencedEntities;
                 this.GetEntityCollection = getEntityCollection;
@@ -98,7 +98,7 @@ namespace Microsoft.LightSwitch.Details.Framework
         public sealed class Entry : DetailsEntry<TDetails, Data>
         {
             public Entry(string name, DetailsStub<TDetails, Data> stub)
-                : base(name, stub, d => new DataServiceEntitySetProperty<TDataService, TDetails, TEntity>(new EntitySet<TEntity>(d.Container, name)))
+                : base(stub, d => new DataServiceEntitySetProperty<TDataService, TDetails, TEntity>(new EntitySet<TEntity>(d.Container, name)))
             {
             }
         }
@@ -129,7 +129,7 @@ namespace Microsoft.LightSwitch.Details.Framework
         public sealed class Entry : DetailsEntry<TDetails, Data>
         {
             public Entry(string name, DetailsStub<TDetails, Data> stub)
-                : base(name, stub, d => new CreateScalarQueryMethod<TDataService, TDetails, TEntity>(d.Container, name))
+                : base(stub, d => new CreateScalarQueryMethod<TDataService, TDetails, TEntity>(d.Container, name))
             {
             }
         }
@@ -154,7 +154,7 @@ namespace Microsoft.LightSwitch.Details.Framework
         public sealed class Entry : DetailsEntry<TDetails, Data>
         {
             public Entry(string name, DetailsStub<TDetails, Data> stub)
-                : base(name, stub, d => new DataWorkspaceDataServiceProperty<TDataWorkspace, TDetails, TDataService>(EntityContainerDetails.Open<TDataService>(d.DataWorkspace, name)))
+                : base(stub, d => new DataWorkspaceDataServiceProperty<TDataWorkspace, TDetails, TDataService>(EntityContainerDetails.Open<TDataService>(d.DataWorkspace, name)))
             {
             }
         }

@@ -1,6 +1,5 @@
 // Stand-in for the LightSwitch runtime: the bases of entities, data services and the data
 // workspace, and the running application (see Application.cs).
-using Microsoft.LightSwitch.Details.Framework;
 using Microsoft.LightSwitch.Details.Framework.Base;
 
 namespace Microsoft.LightSwitch.Framework.Base

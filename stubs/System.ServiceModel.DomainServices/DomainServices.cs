@@ -1,7 +1,6 @@
 // Stand-in for WCF RIA Services (System.ServiceModel.DomainServices.Server and
 // System.ServiceModel.DomainServices.EntityFramework), which no package registry serves.
 // It holds only what DNNData's domain service uses.
-using System;
 using System.Data.Objects;
 
 namespace System.ServiceModel.DomainServices.Server
