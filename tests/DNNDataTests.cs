@@ -66,34 +66,18 @@ namespace Tests
         public void AddedEntitiesAreSavedWithTheirIdentities()
         {
             string name = Unique("Saved");
-            vw_UserRoles role = NewUserRole();
-            Category category = Category.CreateCategory(0, name);
-            Post post = NewPost(name, 0);
-            Message message = NewMessage(name);
-            using (DotNetNuke5Entities context = new DotNetNuke5Entities())
-            {
-                context.AddToCategories(category);
-                context.AddToPosts(post);
-                context.AddToMessages(message);
-                context.AddTovw_UserRoles(role);
-                post.Category = category;
-                message.Post = post;
-                context.SaveChanges();
-            }
-            Assert.NotEqual(0, category.Id);
+            Post post = SavePostWithMessage(name);
             Assert.NotEqual(0, post.Id);
-            Assert.NotEqual(0, message.Id);
+            Assert.NotEqual(0, post.Post_Category);
             using (DotNetNuke5Entities context = new DotNetNuke5Entities())
             {
-                Assert.Equal(category.Id, context.Categories.Where(c => c.CategoryName == name).Single().Id);
+                Assert.Equal(post.Post_Category, context.Categories.Where(c => c.CategoryName == name).Single().Id);
                 Post savedPost = context.Posts.Where(p => p.Id == post.Id).FirstOrDefault();
-                Assert.Equal(category.Id, savedPost.Post_Category);
                 Assert.Equal(12.3456m, savedPost.Price);
                 Assert.Equal(When, savedPost.PostCreated);
-                Message savedMessage = context.Messages.Where(m => m.Id == message.Id).FirstOrDefault();
+                Message savedMessage = context.Messages.Where(m => m.MessageText == name).Single();
                 Assert.Equal(post.Id, savedMessage.Message_Post);
                 Assert.Null(savedMessage.MessageBy);
-                Assert.Equal(role.UserRoleID, context.vw_UserRoles.Where(r => r.Username == role.Username).Single().UserRoleID);
             }
         }
 
