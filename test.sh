@@ -3,8 +3,7 @@
 # Its last line is "N passed, N failed"; it exits non-zero on a failure or when no test ran.
 set -uo pipefail
 cd "$(dirname "$0")"
-./setup-database.sh || exit 1
-dotnet build LightSwitchDNN.sln -nologo -v q || exit 1
+./setup-database.sh && dotnet build LightSwitchDNN.sln -nologo -v q || { echo "0 passed, 0 failed"; exit 1; }
 out=tests/bin/Debug/net48
 rm -f "$out/r.xml"
 mono --debug "$out/xunit.console.exe" "$out/Tests.dll" -noshadow -xml "$out/r.xml"
