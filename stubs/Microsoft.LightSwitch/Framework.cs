@@ -63,13 +63,14 @@ namespace Microsoft.LightSwitch.Framework
             PropertyInfo[] keys = source.ElementType.GetProperties()
                 .Where(p => p.GetCustomAttributes(typeof(EdmScalarPropertyAttribute), true).Cast<EdmScalarPropertyAttribute>().Any(a => a.EntityKeyProperty))
                 .OrderBy(p => p.MetadataToken).ToArray();
-            Expression match = Expression.Constant(true);
+            Expression match = null;
             for (int i = 0; i < keys.Length; i++)
             {
-                match = Expression.AndAlso(match, Expression.Equal(Expression.Property(row, keys[i]), Expression.Constant(keyValues[i], keys[i].PropertyType)));
+                Expression equal = Expression.Equal(Expression.Property(row, keys[i]), Expression.Constant(keyValues[i], keys[i].PropertyType));
+                match = match == null ? equal : Expression.AndAlso(match, equal);
             }
             IQueryable found = source.Provider.CreateQuery(Expression.Call(typeof(Queryable), "Where", new[] { source.ElementType }, source.Expression, Expression.Quote(Expression.Lambda(match, row))));
-            IEnumerable<TEntity> entities = Enumerable.Cast<object>(found).Select(this.Wrap).ToList();
+            List<TEntity> entities = this.Read(found);
             return methodName.EndsWith("_SingleOrDefault", StringComparison.Ordinal) ? entities.SingleOrDefault() : entities.Single();
         }
 
@@ -78,9 +79,14 @@ namespace Microsoft.LightSwitch.Framework
             return this.Details.DataService.Details.Query(this.name, ImplementationType);
         }
 
+        private List<TEntity> Read(IQueryable rows)
+        {
+            return Enumerable.Cast<object>(rows).Select(this.Wrap).ToList();
+        }
+
         public IEnumerator<TEntity> GetEnumerator()
         {
-            return Enumerable.Cast<object>(this.Query()).Select(this.Wrap).ToList().GetEnumerator();
+            return this.Read(this.Query()).GetEnumerator();
         }
 
         IEnumerator IEnumerable.GetEnumerator()
