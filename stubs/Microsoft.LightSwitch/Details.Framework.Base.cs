@@ -2,7 +2,6 @@
 // the data workspace, the member sets, and the delegates of the generated stubs (see Application.cs).
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using Microsoft.LightSwitch.Framework;
 using Microsoft.LightSwitch.Framework.Base;
 using Microsoft.LightSwitch.Internal;
@@ -179,8 +178,8 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
         where TDetails : EntityDetails<TEntity, TDetails, TImplementation, TPropertySet, TCommands, TMethods>, new()
         where TImplementation : IEntityImplementation
         where TPropertySet : EntityPropertySet<TEntity, TDetails>, new()
-        where TCommands : new()
-        where TMethods : new()
+        where TCommands : class, new()
+        where TMethods : class, new()
     {
         private TPropertySet properties;
         private TCommands commands;
@@ -198,20 +197,19 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
 
         public TCommands Commands
         {
-            get { return this.commands == null ? (this.commands = new TCommands()) : this.commands; }
+            get { return this.commands ?? (this.commands = new TCommands()); }
         }
 
         public TMethods Methods
         {
-            get { return this.methods == null ? (this.methods = new TMethods()) : this.methods; }
+            get { return this.methods ?? (this.methods = new TMethods()); }
         }
 
         /// <summary>The entities of the implementation's related collection.</summary>
         public IEnumerable<TValue> GetReferencedEntities<TValue, TValueDetails>(EntityCollectionProperty<TEntity, TDetails, TValue>.Entry entry, ref EntityCollectionProperty<TEntity, TDetails, TValue>.Data data)
             where TValue : class
         {
-            EntitySet<TValue> set = EntitySet<TValue>.Of(this.EntitySet.Details.DataService);
-            return entry.GetEntityCollection((TDetails)this).Cast<object>().Select(set.Wrap).ToList();
+            return EntitySet<TValue>.Of(this.EntitySet.Details.DataService).Read(entry.GetEntityCollection((TDetails)this));
         }
 
         /// <summary>The entity of the implementation's related object, or null.</summary>

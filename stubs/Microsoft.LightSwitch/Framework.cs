@@ -79,9 +79,10 @@ namespace Microsoft.LightSwitch.Framework
             return this.Details.DataService.Details.Query(this.name, ImplementationType);
         }
 
-        private List<TEntity> Read(IQueryable rows)
+        /// <summary>The entities of these implementation objects.</summary>
+        internal List<TEntity> Read(IEnumerable implementations)
         {
-            return Enumerable.Cast<object>(rows).Select(this.Wrap).ToList();
+            return implementations.Cast<object>().Select(this.Wrap).ToList();
         }
 
         public IEnumerator<TEntity> GetEnumerator()
