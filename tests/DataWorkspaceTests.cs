@@ -54,7 +54,7 @@ namespace Tests
             LightSwitchApplication.Post post = data.Posts.AddNew();
             Assert.Equal("tester", post.PostedBy);
             Assert.InRange(post.PostCreated, before, DateTime.UtcNow);
-            Assert.InRange(post.PostUpdated, before, DateTime.UtcNow);
+            Assert.Equal(post.PostCreated, post.PostUpdated);
             Assert.True(post.Active);
             post.Category = category;
             post.Price = 12.5m;

@@ -19,7 +19,7 @@ namespace LightSwitchApplication
         {
 				this.PostedBy = this.Application.User.Name;
 				this.PostCreated = System.DateTime.UtcNow;
-				this.PostUpdated = System.DateTime.UtcNow;
+				this.PostUpdated = this.PostCreated;
 				Active = true;
         }
         
