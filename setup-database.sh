@@ -1,6 +1,6 @@
 #!/usr/bin/env bash
 # Makes sure PostgreSQL holds the DotNetNuke5 database: installs postgresql if it is missing,
-# starts it, creates the role and the database, and loads 002_DNNData/DotNetNuke5.sql.
+# starts it, creates the role and the database, and loads DNNData/DotNetNuke5.sql.
 # Run as root. Safe to run twice.
 set -euo pipefail
 cd "$(dirname "$0")"
@@ -17,4 +17,4 @@ psql_as_postgres "-tc \"SELECT 1 FROM pg_roles WHERE rolname = 'dnn'\"" | grep -
     || psql_as_postgres "-c \"CREATE ROLE dnn LOGIN PASSWORD 'dnn'\""
 psql_as_postgres "-tc \"SELECT 1 FROM pg_database WHERE datname = 'DotNetNuke5'\"" | grep -q 1 \
     || psql_as_postgres "-c 'CREATE DATABASE \"DotNetNuke5\" OWNER dnn'"
-PGPASSWORD=dnn PGOPTIONS="-c client_min_messages=warning" psql -v ON_ERROR_STOP=1 -q -h 127.0.0.1 -U dnn -d DotNetNuke5 -f 002_DNNData/DotNetNuke5.sql
+PGPASSWORD=dnn PGOPTIONS="-c client_min_messages=warning" psql -v ON_ERROR_STOP=1 -q -h 127.0.0.1 -U dnn -d DotNetNuke5 -f DNNData/DotNetNuke5.sql
