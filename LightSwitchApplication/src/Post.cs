@@ -258,29 +258,13 @@ namespace LightSwitchApplication
             
             static DetailsClass()
             {
-                System.Func<Microsoft.LightSwitch.Framework.EntitySet<Post>, Post> createDelegate = null;
-                System.Action<Post> createdDelegate = null;
-                System.Func<Post, bool> allowSaveWithErrorsDelegate = null;
-                if ((createDelegate == null))
-                {
-                    createDelegate = new System.Func<Microsoft.LightSwitch.Framework.EntitySet<Post>, Post>(__Post_CreateNew);
-                }
-                if ((createdDelegate == null))
-                {
-                    createdDelegate = new System.Action<Post>(__Post_Created);
-                }
-                if ((allowSaveWithErrorsDelegate == null))
-                {
-                    allowSaveWithErrorsDelegate = new System.Func<Post, bool>(__Post_AllowSaveWithErrors);
-                }
-                __PostEntry = new Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<Post, DetailsClass>.Entry(createDelegate, createdDelegate, allowSaveWithErrorsDelegate);
+                __PostEntry = new Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<Post, DetailsClass>.Entry(new System.Func<Microsoft.LightSwitch.Framework.EntitySet<Post>, Post>(__Post_CreateNew), new System.Action<Post>(__Post_Created), new System.Func<Post, bool>(__Post_AllowSaveWithErrors));
                 Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Post, DetailsClass, int>.Entry entry = Post.DetailsClass.PropertySetProperties.Id;
             }
             
             private static global::LightSwitchApplication.Post __Post_CreateNew(Microsoft.LightSwitch.Framework.EntitySet<Post> es)
             {
-                Post entity = new LightSwitchApplication.Post(es);
-                return entity;
+                return new LightSwitchApplication.Post(es);
             }
             
             private static void __Post_Created(Post e)
@@ -290,8 +274,7 @@ namespace LightSwitchApplication
             
             private static bool __Post_AllowSaveWithErrors(Post e)
             {
-                bool oc = false;
-                return oc;
+                return false;
             }
             
             public DetailsClass()
@@ -454,276 +437,15 @@ namespace LightSwitchApplication
                 /// </summary>
                 static PropertySetProperties()
                 {
-                    Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<Post.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Post, LightSwitchApplication.Post.DetailsClass, int>.Data> idStubDelegate = null;
-                    System.Func<Post, bool> IdComputeIsReadOnlyDelegate = null;
-                    System.Action<Post, Microsoft.LightSwitch.EntityValidationResultsBuilder> IdValidateDelegate = null;
-                    System.Func<Post.DetailsClass, int> IdGetImplementationValueDelegate = null;
-                    System.Action<Post.DetailsClass, int> IdSetImplementationValueDelegate = null;
-                    System.Action<Post> IdOnValueChangedDelegate = null;
-                    Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<Post.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Post, LightSwitchApplication.Post.DetailsClass, string>.Data> descriptionStubDelegate = null;
-                    System.Func<Post, bool> DescriptionComputeIsReadOnlyDelegate = null;
-                    System.Action<Post, Microsoft.LightSwitch.EntityValidationResultsBuilder> DescriptionValidateDelegate = null;
-                    System.Func<Post.DetailsClass, string> DescriptionGetImplementationValueDelegate = null;
-                    System.Action<Post.DetailsClass, string> DescriptionSetImplementationValueDelegate = null;
-                    System.Action<Post> DescriptionOnValueChangedDelegate = null;
-                    Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<Post.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Post, LightSwitchApplication.Post.DetailsClass, decimal>.Data> priceStubDelegate = null;
-                    System.Func<Post, bool> PriceComputeIsReadOnlyDelegate = null;
-                    System.Action<Post, Microsoft.LightSwitch.EntityValidationResultsBuilder> PriceValidateDelegate = null;
-                    System.Func<Post.DetailsClass, decimal> PriceGetImplementationValueDelegate = null;
-                    System.Action<Post.DetailsClass, decimal> PriceSetImplementationValueDelegate = null;
-                    System.Action<Post> PriceOnValueChangedDelegate = null;
-                    Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<Post.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Post, LightSwitchApplication.Post.DetailsClass, string>.Data> postedByStubDelegate = null;
-                    System.Func<Post, bool> PostedByComputeIsReadOnlyDelegate = null;
-                    System.Action<Post, Microsoft.LightSwitch.EntityValidationResultsBuilder> PostedByValidateDelegate = null;
-                    System.Func<Post.DetailsClass, string> PostedByGetImplementationValueDelegate = null;
-                    System.Action<Post.DetailsClass, string> PostedBySetImplementationValueDelegate = null;
-                    System.Action<Post> PostedByOnValueChangedDelegate = null;
-                    Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<Post.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Post, LightSwitchApplication.Post.DetailsClass, System.DateTime>.Data> postCreatedStubDelegate = null;
-                    System.Func<Post, bool> PostCreatedComputeIsReadOnlyDelegate = null;
-                    System.Action<Post, Microsoft.LightSwitch.EntityValidationResultsBuilder> PostCreatedValidateDelegate = null;
-                    System.Func<Post.DetailsClass, System.DateTime> PostCreatedGetImplementationValueDelegate = null;
-                    System.Action<Post.DetailsClass, System.DateTime> PostCreatedSetImplementationValueDelegate = null;
-                    System.Action<Post> PostCreatedOnValueChangedDelegate = null;
-                    Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<Post.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Post, LightSwitchApplication.Post.DetailsClass, System.DateTime>.Data> postUpdatedStubDelegate = null;
-                    System.Func<Post, bool> PostUpdatedComputeIsReadOnlyDelegate = null;
-                    System.Action<Post, Microsoft.LightSwitch.EntityValidationResultsBuilder> PostUpdatedValidateDelegate = null;
-                    System.Func<Post.DetailsClass, System.DateTime> PostUpdatedGetImplementationValueDelegate = null;
-                    System.Action<Post.DetailsClass, System.DateTime> PostUpdatedSetImplementationValueDelegate = null;
-                    System.Action<Post> PostUpdatedOnValueChangedDelegate = null;
-                    Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<Post.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Post, LightSwitchApplication.Post.DetailsClass, bool>.Data> activeStubDelegate = null;
-                    System.Func<Post, bool> ActiveComputeIsReadOnlyDelegate = null;
-                    System.Action<Post, Microsoft.LightSwitch.EntityValidationResultsBuilder> ActiveValidateDelegate = null;
-                    System.Func<Post.DetailsClass, bool> ActiveGetImplementationValueDelegate = null;
-                    System.Action<Post.DetailsClass, bool> ActiveSetImplementationValueDelegate = null;
-                    System.Action<Post> ActiveOnValueChangedDelegate = null;
-                    Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<Post.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<LightSwitchApplication.Post, LightSwitchApplication.Post.DetailsClass, LightSwitchApplication.Message>.Data> messagesStubDelegate = null;
-                    System.Func<Post.DetailsClass, System.Collections.Generic.IEnumerable<LightSwitchApplication.Message>> MessagesGetReferencedEntitiesDelegate = null;
-                    System.Func<Post.DetailsClass, System.Collections.IEnumerable> MessagesGetEntityCollectionDelegate = null;
-                    Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<Post.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<LightSwitchApplication.Post, LightSwitchApplication.Post.DetailsClass, LightSwitchApplication.Category>.Data> categoryStubDelegate = null;
-                    System.Func<Post, bool> CategoryComputeIsReadOnlyDelegate = null;
-                    System.Action<Post, Microsoft.LightSwitch.EntityValidationResultsBuilder> CategoryValidateDelegate = null;
-                    System.Func<Post.DetailsClass, LightSwitchApplication.Category> CategoryGetImplementationValueDelegate = null;
-                    System.Action<Post.DetailsClass, LightSwitchApplication.Category> CategorySetImplementationValueDelegate = null;
-                    System.Action<Post.DetailsClass> CategoryRefreshDelegate = null;
-                    System.Action<Post> CategoryOnValueChangedDelegate = null;
-                    
-                    if ((idStubDelegate == null))
-                    {
-                        idStubDelegate = new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<LightSwitchApplication.Post.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Post, LightSwitchApplication.Post.DetailsClass, int>.Data>(_Id_Stub);
-                    }
-                    if ((IdComputeIsReadOnlyDelegate == null))
-                    {
-                        IdComputeIsReadOnlyDelegate = new System.Func<Post, bool>(_Id_ComputeIsReadOnly);
-                    }
-                    if ((IdValidateDelegate == null))
-                    {
-                        IdValidateDelegate = new System.Action<Post, Microsoft.LightSwitch.EntityValidationResultsBuilder>(_Id_Validate);
-                    }
-                    if ((IdGetImplementationValueDelegate == null))
-                    {
-                        IdGetImplementationValueDelegate = new System.Func<LightSwitchApplication.Post.DetailsClass, int>(_Id_GetImplementationValue);
-                    }
-                    if ((IdSetImplementationValueDelegate == null))
-                    {
-                        IdSetImplementationValueDelegate = new System.Action<LightSwitchApplication.Post.DetailsClass, int>(_Id_SetImplementationValue);
-                    }
-                    if ((IdOnValueChangedDelegate == null))
-                    {
-                        IdOnValueChangedDelegate = new System.Action<Post>(_Id_OnValueChanged);
-                    }
-                    Id = new Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Post, LightSwitchApplication.Post.DetailsClass, int>.Entry("Id", idStubDelegate, IdComputeIsReadOnlyDelegate, IdValidateDelegate, IdGetImplementationValueDelegate, IdSetImplementationValueDelegate, IdOnValueChangedDelegate);
-                    if ((descriptionStubDelegate == null))
-                    {
-                        descriptionStubDelegate = new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<LightSwitchApplication.Post.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Post, LightSwitchApplication.Post.DetailsClass, string>.Data>(_Description_Stub);
-                    }
-                    if ((DescriptionComputeIsReadOnlyDelegate == null))
-                    {
-                        DescriptionComputeIsReadOnlyDelegate = new System.Func<Post, bool>(_Description_ComputeIsReadOnly);
-                    }
-                    if ((DescriptionValidateDelegate == null))
-                    {
-                        DescriptionValidateDelegate = new System.Action<Post, Microsoft.LightSwitch.EntityValidationResultsBuilder>(_Description_Validate);
-                    }
-                    if ((DescriptionGetImplementationValueDelegate == null))
-                    {
-                        DescriptionGetImplementationValueDelegate = new System.Func<LightSwitchApplication.Post.DetailsClass, string>(_Description_GetImplementationValue);
-                    }
-                    if ((DescriptionSetImplementationValueDelegate == null))
-                    {
-                        DescriptionSetImplementationValueDelegate = new System.Action<LightSwitchApplication.Post.DetailsClass, string>(_Description_SetImplementationValue);
-                    }
-                    if ((DescriptionOnValueChangedDelegate == null))
-                    {
-                        DescriptionOnValueChangedDelegate = new System.Action<Post>(_Description_OnValueChanged);
-                    }
-                    Description = new Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Post, LightSwitchApplication.Post.DetailsClass, string>.Entry("Description", descriptionStubDelegate, DescriptionComputeIsReadOnlyDelegate, DescriptionValidateDelegate, DescriptionGetImplementationValueDelegate, DescriptionSetImplementationValueDelegate, DescriptionOnValueChangedDelegate);
-                    if ((priceStubDelegate == null))
-                    {
-                        priceStubDelegate = new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<LightSwitchApplication.Post.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Post, LightSwitchApplication.Post.DetailsClass, decimal>.Data>(_Price_Stub);
-                    }
-                    if ((PriceComputeIsReadOnlyDelegate == null))
-                    {
-                        PriceComputeIsReadOnlyDelegate = new System.Func<Post, bool>(_Price_ComputeIsReadOnly);
-                    }
-                    if ((PriceValidateDelegate == null))
-                    {
-                        PriceValidateDelegate = new System.Action<Post, Microsoft.LightSwitch.EntityValidationResultsBuilder>(_Price_Validate);
-                    }
-                    if ((PriceGetImplementationValueDelegate == null))
-                    {
-                        PriceGetImplementationValueDelegate = new System.Func<LightSwitchApplication.Post.DetailsClass, decimal>(_Price_GetImplementationValue);
-                    }
-                    if ((PriceSetImplementationValueDelegate == null))
-                    {
-                        PriceSetImplementationValueDelegate = new System.Action<LightSwitchApplication.Post.DetailsClass, decimal>(_Price_SetImplementationValue);
-                    }
-                    if ((PriceOnValueChangedDelegate == null))
-                    {
-                        PriceOnValueChangedDelegate = new System.Action<Post>(_Price_OnValueChanged);
-                    }
-                    Price = new Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Post, LightSwitchApplication.Post.DetailsClass, decimal>.Entry("Price", priceStubDelegate, PriceComputeIsReadOnlyDelegate, PriceValidateDelegate, PriceGetImplementationValueDelegate, PriceSetImplementationValueDelegate, PriceOnValueChangedDelegate);
-                    if ((postedByStubDelegate == null))
-                    {
-                        postedByStubDelegate = new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<LightSwitchApplication.Post.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Post, LightSwitchApplication.Post.DetailsClass, string>.Data>(_PostedBy_Stub);
-                    }
-                    if ((PostedByComputeIsReadOnlyDelegate == null))
-                    {
-                        PostedByComputeIsReadOnlyDelegate = new System.Func<Post, bool>(_PostedBy_ComputeIsReadOnly);
-                    }
-                    if ((PostedByValidateDelegate == null))
-                    {
-                        PostedByValidateDelegate = new System.Action<Post, Microsoft.LightSwitch.EntityValidationResultsBuilder>(_PostedBy_Validate);
-                    }
-                    if ((PostedByGetImplementationValueDelegate == null))
-                    {
-                        PostedByGetImplementationValueDelegate = new System.Func<LightSwitchApplication.Post.DetailsClass, string>(_PostedBy_GetImplementationValue);
-                    }
-                    if ((PostedBySetImplementationValueDelegate == null))
-                    {
-                        PostedBySetImplementationValueDelegate = new System.Action<LightSwitchApplication.Post.DetailsClass, string>(_PostedBy_SetImplementationValue);
-                    }
-                    if ((PostedByOnValueChangedDelegate == null))
-                    {
-                        PostedByOnValueChangedDelegate = new System.Action<Post>(_PostedBy_OnValueChanged);
-                    }
-                    PostedBy = new Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Post, LightSwitchApplication.Post.DetailsClass, string>.Entry("PostedBy", postedByStubDelegate, PostedByComputeIsReadOnlyDelegate, PostedByValidateDelegate, PostedByGetImplementationValueDelegate, PostedBySetImplementationValueDelegate, PostedByOnValueChangedDelegate);
-                    if ((postCreatedStubDelegate == null))
-                    {
-                        postCreatedStubDelegate = new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<LightSwitchApplication.Post.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Post, LightSwitchApplication.Post.DetailsClass, System.DateTime>.Data>(_PostCreated_Stub);
-                    }
-                    if ((PostCreatedComputeIsReadOnlyDelegate == null))
-                    {
-                        PostCreatedComputeIsReadOnlyDelegate = new System.Func<Post, bool>(_PostCreated_ComputeIsReadOnly);
-                    }
-                    if ((PostCreatedValidateDelegate == null))
-                    {
-                        PostCreatedValidateDelegate = new System.Action<Post, Microsoft.LightSwitch.EntityValidationResultsBuilder>(_PostCreated_Validate);
-                    }
-                    if ((PostCreatedGetImplementationValueDelegate == null))
-                    {
-                        PostCreatedGetImplementationValueDelegate = new System.Func<LightSwitchApplication.Post.DetailsClass, System.DateTime>(_PostCreated_GetImplementationValue);
-                    }
-                    if ((PostCreatedSetImplementationValueDelegate == null))
-                    {
-                        PostCreatedSetImplementationValueDelegate = new System.Action<LightSwitchApplication.Post.DetailsClass, System.DateTime>(_PostCreated_SetImplementationValue);
-                    }
-                    if ((PostCreatedOnValueChangedDelegate == null))
-                    {
-                        PostCreatedOnValueChangedDelegate = new System.Action<Post>(_PostCreated_OnValueChanged);
-                    }
-                    PostCreated = new Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Post, LightSwitchApplication.Post.DetailsClass, System.DateTime>.Entry("PostCreated", postCreatedStubDelegate, PostCreatedComputeIsReadOnlyDelegate, PostCreatedValidateDelegate, PostCreatedGetImplementationValueDelegate, PostCreatedSetImplementationValueDelegate, PostCreatedOnValueChangedDelegate);
-                    if ((postUpdatedStubDelegate == null))
-                    {
-                        postUpdatedStubDelegate = new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<LightSwitchApplication.Post.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Post, LightSwitchApplication.Post.DetailsClass, System.DateTime>.Data>(_PostUpdated_Stub);
-                    }
-                    if ((PostUpdatedComputeIsReadOnlyDelegate == null))
-                    {
-                        PostUpdatedComputeIsReadOnlyDelegate = new System.Func<Post, bool>(_PostUpdated_ComputeIsReadOnly);
-                    }
-                    if ((PostUpdatedValidateDelegate == null))
-                    {
-                        PostUpdatedValidateDelegate = new System.Action<Post, Microsoft.LightSwitch.EntityValidationResultsBuilder>(_PostUpdated_Validate);
-                    }
-                    if ((PostUpdatedGetImplementationValueDelegate == null))
-                    {
-                        PostUpdatedGetImplementationValueDelegate = new System.Func<LightSwitchApplication.Post.DetailsClass, System.DateTime>(_PostUpdated_GetImplementationValue);
-                    }
-                    if ((PostUpdatedSetImplementationValueDelegate == null))
-                    {
-                        PostUpdatedSetImplementationValueDelegate = new System.Action<LightSwitchApplication.Post.DetailsClass, System.DateTime>(_PostUpdated_SetImplementationValue);
-                    }
-                    if ((PostUpdatedOnValueChangedDelegate == null))
-                    {
-                        PostUpdatedOnValueChangedDelegate = new System.Action<Post>(_PostUpdated_OnValueChanged);
-                    }
-                    PostUpdated = new Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Post, LightSwitchApplication.Post.DetailsClass, System.DateTime>.Entry("PostUpdated", postUpdatedStubDelegate, PostUpdatedComputeIsReadOnlyDelegate, PostUpdatedValidateDelegate, PostUpdatedGetImplementationValueDelegate, PostUpdatedSetImplementationValueDelegate, PostUpdatedOnValueChangedDelegate);
-                    if ((activeStubDelegate == null))
-                    {
-                        activeStubDelegate = new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<LightSwitchApplication.Post.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Post, LightSwitchApplication.Post.DetailsClass, bool>.Data>(_Active_Stub);
-                    }
-                    if ((ActiveComputeIsReadOnlyDelegate == null))
-                    {
-                        ActiveComputeIsReadOnlyDelegate = new System.Func<Post, bool>(_Active_ComputeIsReadOnly);
-                    }
-                    if ((ActiveValidateDelegate == null))
-                    {
-                        ActiveValidateDelegate = new System.Action<Post, Microsoft.LightSwitch.EntityValidationResultsBuilder>(_Active_Validate);
-                    }
-                    if ((ActiveGetImplementationValueDelegate == null))
-                    {
-                        ActiveGetImplementationValueDelegate = new System.Func<LightSwitchApplication.Post.DetailsClass, bool>(_Active_GetImplementationValue);
-                    }
-                    if ((ActiveSetImplementationValueDelegate == null))
-                    {
-                        ActiveSetImplementationValueDelegate = new System.Action<LightSwitchApplication.Post.DetailsClass, bool>(_Active_SetImplementationValue);
-                    }
-                    if ((ActiveOnValueChangedDelegate == null))
-                    {
-                        ActiveOnValueChangedDelegate = new System.Action<Post>(_Active_OnValueChanged);
-                    }
-                    Active = new Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Post, LightSwitchApplication.Post.DetailsClass, bool>.Entry("Active", activeStubDelegate, ActiveComputeIsReadOnlyDelegate, ActiveValidateDelegate, ActiveGetImplementationValueDelegate, ActiveSetImplementationValueDelegate, ActiveOnValueChangedDelegate);
-                    if ((messagesStubDelegate == null))
-                    {
-                        messagesStubDelegate = new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<LightSwitchApplication.Post.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<LightSwitchApplication.Post, LightSwitchApplication.Post.DetailsClass, LightSwitchApplication.Message>.Data>(_Messages_Stub);
-                    }
-                    if ((MessagesGetReferencedEntitiesDelegate == null))
-                    {
-                        MessagesGetReferencedEntitiesDelegate = new System.Func<LightSwitchApplication.Post.DetailsClass, System.Collections.Generic.IEnumerable<LightSwitchApplication.Message>>(_Messages_GetReferencedEntities);
-                    }
-                    if ((MessagesGetEntityCollectionDelegate == null))
-                    {
-                        MessagesGetEntityCollectionDelegate = new System.Func<LightSwitchApplication.Post.DetailsClass, System.Collections.IEnumerable>(_Messages_GetEntityCollection);
-                    }
-                    Messages = new Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<LightSwitchApplication.Post, LightSwitchApplication.Post.DetailsClass, LightSwitchApplication.Message>.Entry("Messages", messagesStubDelegate, MessagesGetReferencedEntitiesDelegate, MessagesGetEntityCollectionDelegate);
-                    if ((categoryStubDelegate == null))
-                    {
-                        categoryStubDelegate = new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<LightSwitchApplication.Post.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<LightSwitchApplication.Post, LightSwitchApplication.Post.DetailsClass, LightSwitchApplication.Category>.Data>(_Category_Stub);
-                    }
-                    if ((CategoryComputeIsReadOnlyDelegate == null))
-                    {
-                        CategoryComputeIsReadOnlyDelegate = new System.Func<Post, bool>(_Category_ComputeIsReadOnly);
-                    }
-                    if ((CategoryValidateDelegate == null))
-                    {
-                        CategoryValidateDelegate = new System.Action<Post, Microsoft.LightSwitch.EntityValidationResultsBuilder>(_Category_Validate);
-                    }
-                    if ((CategoryGetImplementationValueDelegate == null))
-                    {
-                        CategoryGetImplementationValueDelegate = new System.Func<LightSwitchApplication.Post.DetailsClass, LightSwitchApplication.Category>(_Category_GetImplementationValue);
-                    }
-                    if ((CategorySetImplementationValueDelegate == null))
-                    {
-                        CategorySetImplementationValueDelegate = new System.Action<LightSwitchApplication.Post.DetailsClass, LightSwitchApplication.Category>(_Category_SetImplementationValue);
-                    }
-                    if ((CategoryRefreshDelegate == null))
-                    {
-                        CategoryRefreshDelegate = new System.Action<LightSwitchApplication.Post.DetailsClass>(_Category_Refresh);
-                    }
-                    if ((CategoryOnValueChangedDelegate == null))
-                    {
-                        CategoryOnValueChangedDelegate = new System.Action<Post>(_Category_OnValueChanged);
-                    }
-                    Category = new Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<LightSwitchApplication.Post, LightSwitchApplication.Post.DetailsClass, LightSwitchApplication.Category>.Entry("Category", categoryStubDelegate, CategoryComputeIsReadOnlyDelegate, CategoryValidateDelegate, CategoryGetImplementationValueDelegate, CategorySetImplementationValueDelegate, CategoryRefreshDelegate, CategoryOnValueChangedDelegate);
+                    Id = new Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Post, LightSwitchApplication.Post.DetailsClass, int>.Entry("Id", new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<LightSwitchApplication.Post.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Post, LightSwitchApplication.Post.DetailsClass, int>.Data>(_Id_Stub), new System.Func<Post, bool>(_Id_ComputeIsReadOnly), new System.Action<Post, Microsoft.LightSwitch.EntityValidationResultsBuilder>(_Id_Validate), new System.Func<LightSwitchApplication.Post.DetailsClass, int>(_Id_GetImplementationValue), new System.Action<LightSwitchApplication.Post.DetailsClass, int>(_Id_SetImplementationValue), new System.Action<Post>(_Id_OnValueChanged));
+                    Description = new Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Post, LightSwitchApplication.Post.DetailsClass, string>.Entry("Description", new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<LightSwitchApplication.Post.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Post, LightSwitchApplication.Post.DetailsClass, string>.Data>(_Description_Stub), new System.Func<Post, bool>(_Description_ComputeIsReadOnly), new System.Action<Post, Microsoft.LightSwitch.EntityValidationResultsBuilder>(_Description_Validate), new System.Func<LightSwitchApplication.Post.DetailsClass, string>(_Description_GetImplementationValue), new System.Action<LightSwitchApplication.Post.DetailsClass, string>(_Description_SetImplementationValue), new System.Action<Post>(_Description_OnValueChanged));
+                    Price = new Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Post, LightSwitchApplication.Post.DetailsClass, decimal>.Entry("Price", new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<LightSwitchApplication.Post.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Post, LightSwitchApplication.Post.DetailsClass, decimal>.Data>(_Price_Stub), new System.Func<Post, bool>(_Price_ComputeIsReadOnly), new System.Action<Post, Microsoft.LightSwitch.EntityValidationResultsBuilder>(_Price_Validate), new System.Func<LightSwitchApplication.Post.DetailsClass, decimal>(_Price_GetImplementationValue), new System.Action<LightSwitchApplication.Post.DetailsClass, decimal>(_Price_SetImplementationValue), new System.Action<Post>(_Price_OnValueChanged));
+                    PostedBy = new Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Post, LightSwitchApplication.Post.DetailsClass, string>.Entry("PostedBy", new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<LightSwitchApplication.Post.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Post, LightSwitchApplication.Post.DetailsClass, string>.Data>(_PostedBy_Stub), new System.Func<Post, bool>(_PostedBy_ComputeIsReadOnly), new System.Action<Post, Microsoft.LightSwitch.EntityValidationResultsBuilder>(_PostedBy_Validate), new System.Func<LightSwitchApplication.Post.DetailsClass, string>(_PostedBy_GetImplementationValue), new System.Action<LightSwitchApplication.Post.DetailsClass, string>(_PostedBy_SetImplementationValue), new System.Action<Post>(_PostedBy_OnValueChanged));
+                    PostCreated = new Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Post, LightSwitchApplication.Post.DetailsClass, System.DateTime>.Entry("PostCreated", new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<LightSwitchApplication.Post.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Post, LightSwitchApplication.Post.DetailsClass, System.DateTime>.Data>(_PostCreated_Stub), new System.Func<Post, bool>(_PostCreated_ComputeIsReadOnly), new System.Action<Post, Microsoft.LightSwitch.EntityValidationResultsBuilder>(_PostCreated_Validate), new System.Func<LightSwitchApplication.Post.DetailsClass, System.DateTime>(_PostCreated_GetImplementationValue), new System.Action<LightSwitchApplication.Post.DetailsClass, System.DateTime>(_PostCreated_SetImplementationValue), new System.Action<Post>(_PostCreated_OnValueChanged));
+                    PostUpdated = new Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Post, LightSwitchApplication.Post.DetailsClass, System.DateTime>.Entry("PostUpdated", new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<LightSwitchApplication.Post.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Post, LightSwitchApplication.Post.DetailsClass, System.DateTime>.Data>(_PostUpdated_Stub), new System.Func<Post, bool>(_PostUpdated_ComputeIsReadOnly), new System.Action<Post, Microsoft.LightSwitch.EntityValidationResultsBuilder>(_PostUpdated_Validate), new System.Func<LightSwitchApplication.Post.DetailsClass, System.DateTime>(_PostUpdated_GetImplementationValue), new System.Action<LightSwitchApplication.Post.DetailsClass, System.DateTime>(_PostUpdated_SetImplementationValue), new System.Action<Post>(_PostUpdated_OnValueChanged));
+                    Active = new Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Post, LightSwitchApplication.Post.DetailsClass, bool>.Entry("Active", new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<LightSwitchApplication.Post.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Post, LightSwitchApplication.Post.DetailsClass, bool>.Data>(_Active_Stub), new System.Func<Post, bool>(_Active_ComputeIsReadOnly), new System.Action<Post, Microsoft.LightSwitch.EntityValidationResultsBuilder>(_Active_Validate), new System.Func<LightSwitchApplication.Post.DetailsClass, bool>(_Active_GetImplementationValue), new System.Action<LightSwitchApplication.Post.DetailsClass, bool>(_Active_SetImplementationValue), new System.Action<Post>(_Active_OnValueChanged));
+                    Messages = new Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<LightSwitchApplication.Post, LightSwitchApplication.Post.DetailsClass, LightSwitchApplication.Message>.Entry("Messages", new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<LightSwitchApplication.Post.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<LightSwitchApplication.Post, LightSwitchApplication.Post.DetailsClass, LightSwitchApplication.Message>.Data>(_Messages_Stub), new System.Func<LightSwitchApplication.Post.DetailsClass, System.Collections.Generic.IEnumerable<LightSwitchApplication.Message>>(_Messages_GetReferencedEntities), new System.Func<LightSwitchApplication.Post.DetailsClass, System.Collections.IEnumerable>(_Messages_GetEntityCollection));
+                    Category = new Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<LightSwitchApplication.Post, LightSwitchApplication.Post.DetailsClass, LightSwitchApplication.Category>.Entry("Category", new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<LightSwitchApplication.Post.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<LightSwitchApplication.Post, LightSwitchApplication.Post.DetailsClass, LightSwitchApplication.Category>.Data>(_Category_Stub), new System.Func<Post, bool>(_Category_ComputeIsReadOnly), new System.Action<Post, Microsoft.LightSwitch.EntityValidationResultsBuilder>(_Category_Validate), new System.Func<LightSwitchApplication.Post.DetailsClass, LightSwitchApplication.Category>(_Category_GetImplementationValue), new System.Action<LightSwitchApplication.Post.DetailsClass, LightSwitchApplication.Category>(_Category_SetImplementationValue), new System.Action<LightSwitchApplication.Post.DetailsClass>(_Category_Refresh), new System.Action<Post>(_Category_OnValueChanged));
                 }
                 
                 private static void _Id_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Post.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Post, LightSwitchApplication.Post.DetailsClass, int>.Data> c, Post.DetailsClass d, object sf)
