@@ -152,8 +152,7 @@ namespace LightSwitchApplication
 
             private static bool __Category_AllowSaveWithErrors(global::LightSwitchApplication.Category e)
             {
-                bool result = default(bool);
-                return result;
+                return false;
             }
 
             #endregion Methods Stubs and Overrides
@@ -200,8 +199,7 @@ namespace LightSwitchApplication
 
                 private static bool _Id_ComputeIsReadOnly(global::LightSwitchApplication.Category e)
                 {
-                    bool result = default(bool);
-                    return result;
+                    return false;
                 }
 
                 private static void _Id_Validate(global::LightSwitchApplication.Category e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -234,8 +232,7 @@ namespace LightSwitchApplication
 
                 private static bool _CategoryName_ComputeIsReadOnly(global::LightSwitchApplication.Category e)
                 {
-                    bool result = default(bool);
-                    return result;
+                    return false;
                 }
 
                 private static void _CategoryName_Validate(global::LightSwitchApplication.Category e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)

@@ -1075,10 +1075,9 @@ namespace LightSwitchApplication
                 
                 private static bool _UserRoleID_ComputeIsReadOnly(vw_UserRole e)
                 {
-                    // default(bool) is false, so this property is never computed read-only. Every
-                    // ComputeIsReadOnly in this class follows the same pattern.
-                    bool __result = default(bool);
-                    return __result;
+                    // This returns false, so this property is never computed read-only. Every
+                    // ComputeIsReadOnly in this class does the same.
+                    return false;
                 }
                 
                 /// <summary>
@@ -1123,8 +1122,7 @@ namespace LightSwitchApplication
                 
                 private static bool _RoleID_ComputeIsReadOnly(vw_UserRole e)
                 {
-                    bool __result = default(bool);
-                    return __result;
+                    return false;
                 }
                 
                 private static void _RoleID_Validate(vw_UserRole e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -1152,8 +1150,7 @@ namespace LightSwitchApplication
                 
                 private static bool _UserID_ComputeIsReadOnly(vw_UserRole e)
                 {
-                    bool __result = default(bool);
-                    return __result;
+                    return false;
                 }
                 
                 private static void _UserID_Validate(vw_UserRole e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -1181,8 +1178,7 @@ namespace LightSwitchApplication
                 
                 private static bool _PortalID_ComputeIsReadOnly(vw_UserRole e)
                 {
-                    bool __result = default(bool);
-                    return __result;
+                    return false;
                 }
                 
                 private static void _PortalID_Validate(vw_UserRole e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -1210,8 +1206,7 @@ namespace LightSwitchApplication
                 
                 private static bool _RoleName_ComputeIsReadOnly(vw_UserRole e)
                 {
-                    bool __result = default(bool);
-                    return __result;
+                    return false;
                 }
                 
                 private static void _RoleName_Validate(vw_UserRole e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -1239,8 +1234,7 @@ namespace LightSwitchApplication
                 
                 private static bool _Username_ComputeIsReadOnly(vw_UserRole e)
                 {
-                    bool __result = default(bool);
-                    return __result;
+                    return false;
                 }
                 
                 private static void _Username_Validate(vw_UserRole e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -1268,8 +1262,7 @@ namespace LightSwitchApplication
                 
                 private static bool _Description_ComputeIsReadOnly(vw_UserRole e)
                 {
-                    bool __result = default(bool);
-                    return __result;
+                    return false;
                 }
                 
                 private static void _Description_Validate(vw_UserRole e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -1297,8 +1290,7 @@ namespace LightSwitchApplication
                 
                 private static bool _DisplayName_ComputeIsReadOnly(vw_UserRole e)
                 {
-                    bool __result = default(bool);
-                    return __result;
+                    return false;
                 }
                 
                 private static void _DisplayName_Validate(vw_UserRole e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -1326,8 +1318,7 @@ namespace LightSwitchApplication
                 
                 private static bool _Email_ComputeIsReadOnly(vw_UserRole e)
                 {
-                    bool __result = default(bool);
-                    return __result;
+                    return false;
                 }
                 
                 private static void _Email_Validate(vw_UserRole e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -1355,8 +1346,7 @@ namespace LightSwitchApplication
                 
                 private static bool _ServiceFee_ComputeIsReadOnly(vw_UserRole e)
                 {
-                    bool __result = default(bool);
-                    return __result;
+                    return false;
                 }
                 
                 private static void _ServiceFee_Validate(vw_UserRole e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -1384,8 +1374,7 @@ namespace LightSwitchApplication
                 
                 private static bool _BillingFrequency_ComputeIsReadOnly(vw_UserRole e)
                 {
-                    bool __result = default(bool);
-                    return __result;
+                    return false;
                 }
                 
                 private static void _BillingFrequency_Validate(vw_UserRole e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -1413,8 +1402,7 @@ namespace LightSwitchApplication
                 
                 private static bool _TrialPeriod_ComputeIsReadOnly(vw_UserRole e)
                 {
-                    bool __result = default(bool);
-                    return __result;
+                    return false;
                 }
                 
                 private static void _TrialPeriod_Validate(vw_UserRole e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -1442,8 +1430,7 @@ namespace LightSwitchApplication
                 
                 private static bool _TrialFrequency_ComputeIsReadOnly(vw_UserRole e)
                 {
-                    bool __result = default(bool);
-                    return __result;
+                    return false;
                 }
                 
                 private static void _TrialFrequency_Validate(vw_UserRole e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -1471,8 +1458,7 @@ namespace LightSwitchApplication
                 
                 private static bool _BillingPeriod_ComputeIsReadOnly(vw_UserRole e)
                 {
-                    bool __result = default(bool);
-                    return __result;
+                    return false;
                 }
                 
                 private static void _BillingPeriod_Validate(vw_UserRole e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -1500,8 +1486,7 @@ namespace LightSwitchApplication
                 
                 private static bool _TrialFee_ComputeIsReadOnly(vw_UserRole e)
                 {
-                    bool __result = default(bool);
-                    return __result;
+                    return false;
                 }
                 
                 private static void _TrialFee_Validate(vw_UserRole e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -1529,8 +1514,7 @@ namespace LightSwitchApplication
                 
                 private static bool _IsPublic_ComputeIsReadOnly(vw_UserRole e)
                 {
-                    bool __result = default(bool);
-                    return __result;
+                    return false;
                 }
                 
                 private static void _IsPublic_Validate(vw_UserRole e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -1558,8 +1542,7 @@ namespace LightSwitchApplication
                 
                 private static bool _AutoAssignment_ComputeIsReadOnly(vw_UserRole e)
                 {
-                    bool __result = default(bool);
-                    return __result;
+                    return false;
                 }
                 
                 private static void _AutoAssignment_Validate(vw_UserRole e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -1587,8 +1570,7 @@ namespace LightSwitchApplication
                 
                 private static bool _RoleGroupID_ComputeIsReadOnly(vw_UserRole e)
                 {
-                    bool __result = default(bool);
-                    return __result;
+                    return false;
                 }
                 
                 private static void _RoleGroupID_Validate(vw_UserRole e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -1616,8 +1598,7 @@ namespace LightSwitchApplication
                 
                 private static bool _RSVPCode_ComputeIsReadOnly(vw_UserRole e)
                 {
-                    bool __result = default(bool);
-                    return __result;
+                    return false;
                 }
                 
                 private static void _RSVPCode_Validate(vw_UserRole e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -1645,8 +1626,7 @@ namespace LightSwitchApplication
                 
                 private static bool _IconFile_ComputeIsReadOnly(vw_UserRole e)
                 {
-                    bool __result = default(bool);
-                    return __result;
+                    return false;
                 }
                 
                 private static void _IconFile_Validate(vw_UserRole e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -1674,8 +1654,7 @@ namespace LightSwitchApplication
                 
                 private static bool _EffectiveDate_ComputeIsReadOnly(vw_UserRole e)
                 {
-                    bool __result = default(bool);
-                    return __result;
+                    return false;
                 }
                 
                 private static void _EffectiveDate_Validate(vw_UserRole e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -1709,8 +1688,7 @@ namespace LightSwitchApplication
                 
                 private static bool _ExpiryDate_ComputeIsReadOnly(vw_UserRole e)
                 {
-                    bool __result = default(bool);
-                    return __result;
+                    return false;
                 }
                 
                 private static void _ExpiryDate_Validate(vw_UserRole e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -1742,8 +1720,7 @@ namespace LightSwitchApplication
                 
                 private static bool _IsTrialUsed_ComputeIsReadOnly(vw_UserRole e)
                 {
-                    bool __result = default(bool);
-                    return __result;
+                    return false;
                 }
                 
                 private static void _IsTrialUsed_Validate(vw_UserRole e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -1775,8 +1752,7 @@ namespace LightSwitchApplication
                 
                 private static bool _CreatedByUserID_ComputeIsReadOnly(vw_UserRole e)
                 {
-                    bool __result = default(bool);
-                    return __result;
+                    return false;
                 }
                 
                 private static void _CreatedByUserID_Validate(vw_UserRole e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -1804,8 +1780,7 @@ namespace LightSwitchApplication
                 
                 private static bool _CreatedOnDate_ComputeIsReadOnly(vw_UserRole e)
                 {
-                    bool __result = default(bool);
-                    return __result;
+                    return false;
                 }
                 
                 private static void _CreatedOnDate_Validate(vw_UserRole e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -1837,8 +1812,7 @@ namespace LightSwitchApplication
                 
                 private static bool _LastModifiedByUserID_ComputeIsReadOnly(vw_UserRole e)
                 {
-                    bool __result = default(bool);
-                    return __result;
+                    return false;
                 }
                 
                 private static void _LastModifiedByUserID_Validate(vw_UserRole e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -1866,8 +1840,7 @@ namespace LightSwitchApplication
                 
                 private static bool _LastModifiedOnDate_ComputeIsReadOnly(vw_UserRole e)
                 {
-                    bool __result = default(bool);
-                    return __result;
+                    return false;
                 }
                 
                 private static void _LastModifiedOnDate_Validate(vw_UserRole e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
