@@ -20,7 +20,7 @@ namespace LightSwitchApplication
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
         public Message() : 
-                this(((Microsoft.LightSwitch.Framework.EntitySet<Message>)(null)))
+                this(null)
         {
         }
         

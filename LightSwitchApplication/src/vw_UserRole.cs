@@ -38,11 +38,10 @@ namespace LightSwitchApplication
             get
             {
                 // This walks from the entity's details to its EntitySet, then to that set's data
-                // service, then to the service's DataWorkspace. Each cast narrows to the generic
-                // ObjectWithDetails form so the typed Details member is reachable. The chain
-                // dereferences EntitySet, so it assumes the instance belongs to a set; for an
-                // instance built with a null set, EntitySet may be null.
-                return ((global::LightSwitchApplication.DataWorkspace)(((global::Microsoft.LightSwitch.Framework.Base.ObjectWithDetails<global::Microsoft.LightSwitch.Framework.EntityContainer, global::Microsoft.LightSwitch.Details.Framework.EntityContainerDetails>)(((global::Microsoft.LightSwitch.Framework.Base.ObjectWithDetails<global::Microsoft.LightSwitch.Framework.EntitySet<vw_UserRole>, global::Microsoft.LightSwitch.Details.Framework.EntitySetDetails<vw_UserRole>>)(((global::Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<vw_UserRole, DetailsClass>)(this.Details)).EntitySet)).Details.DataService)).Details.DataWorkspace));
+                // service, then to the service's DataWorkspace. The chain dereferences EntitySet,
+                // so it assumes the instance belongs to a set; for an instance built with a null
+                // set, EntitySet may be null.
+                return ((global::LightSwitchApplication.DataWorkspace)(this.Details.EntitySet.Details.DataService.Details.DataWorkspace));
             }
         }
         
@@ -1090,12 +1089,11 @@ namespace LightSwitchApplication
                 }
                 
                 /// <summary>
-                /// This reads straight from the implementation entity through IImplementation. The
-                /// cast throws if ImplementationEntity does not implement that interface.
+                /// This reads straight from the implementation entity through IImplementation.
                 /// </summary>
                 private static int _UserRoleID_GetImplementationValue(DetailsClass d)
                 {
-                    return ((IImplementation)(d.ImplementationEntity)).UserRoleID;
+                    return d.ImplementationEntity.UserRoleID;
                 }
                 
                 /// <summary>
@@ -1104,7 +1102,7 @@ namespace LightSwitchApplication
                 /// </summary>
                 private static void _UserRoleID_SetImplementationValue(DetailsClass d, int v)
                 {
-                    ((IImplementation)(d.ImplementationEntity)).UserRoleID = v;
+                    d.ImplementationEntity.UserRoleID = v;
                 }
                 
                 /// <summary>
@@ -1131,12 +1129,12 @@ namespace LightSwitchApplication
                 
                 private static int _RoleID_GetImplementationValue(DetailsClass d)
                 {
-                    return ((IImplementation)(d.ImplementationEntity)).RoleID;
+                    return d.ImplementationEntity.RoleID;
                 }
                 
                 private static void _RoleID_SetImplementationValue(DetailsClass d, int v)
                 {
-                    ((IImplementation)(d.ImplementationEntity)).RoleID = v;
+                    d.ImplementationEntity.RoleID = v;
                 }
                 
                 private static void _RoleID_OnValueChanged(vw_UserRole e)
@@ -1159,12 +1157,12 @@ namespace LightSwitchApplication
                 
                 private static int _UserID_GetImplementationValue(DetailsClass d)
                 {
-                    return ((IImplementation)(d.ImplementationEntity)).UserID;
+                    return d.ImplementationEntity.UserID;
                 }
                 
                 private static void _UserID_SetImplementationValue(DetailsClass d, int v)
                 {
-                    ((IImplementation)(d.ImplementationEntity)).UserID = v;
+                    d.ImplementationEntity.UserID = v;
                 }
                 
                 private static void _UserID_OnValueChanged(vw_UserRole e)
@@ -1187,12 +1185,12 @@ namespace LightSwitchApplication
                 
                 private static int _PortalID_GetImplementationValue(DetailsClass d)
                 {
-                    return ((IImplementation)(d.ImplementationEntity)).PortalID;
+                    return d.ImplementationEntity.PortalID;
                 }
                 
                 private static void _PortalID_SetImplementationValue(DetailsClass d, int v)
                 {
-                    ((IImplementation)(d.ImplementationEntity)).PortalID = v;
+                    d.ImplementationEntity.PortalID = v;
                 }
                 
                 private static void _PortalID_OnValueChanged(vw_UserRole e)
@@ -1215,12 +1213,12 @@ namespace LightSwitchApplication
                 
                 private static string _RoleName_GetImplementationValue(DetailsClass d)
                 {
-                    return ((IImplementation)(d.ImplementationEntity)).RoleName;
+                    return d.ImplementationEntity.RoleName;
                 }
                 
                 private static void _RoleName_SetImplementationValue(DetailsClass d, string v)
                 {
-                    ((IImplementation)(d.ImplementationEntity)).RoleName = v;
+                    d.ImplementationEntity.RoleName = v;
                 }
                 
                 private static void _RoleName_OnValueChanged(vw_UserRole e)
@@ -1243,12 +1241,12 @@ namespace LightSwitchApplication
                 
                 private static string _Username_GetImplementationValue(DetailsClass d)
                 {
-                    return ((IImplementation)(d.ImplementationEntity)).Username;
+                    return d.ImplementationEntity.Username;
                 }
                 
                 private static void _Username_SetImplementationValue(DetailsClass d, string v)
                 {
-                    ((IImplementation)(d.ImplementationEntity)).Username = v;
+                    d.ImplementationEntity.Username = v;
                 }
                 
                 private static void _Username_OnValueChanged(vw_UserRole e)
@@ -1271,12 +1269,12 @@ namespace LightSwitchApplication
                 
                 private static string _Description_GetImplementationValue(DetailsClass d)
                 {
-                    return ((IImplementation)(d.ImplementationEntity)).Description;
+                    return d.ImplementationEntity.Description;
                 }
                 
                 private static void _Description_SetImplementationValue(DetailsClass d, string v)
                 {
-                    ((IImplementation)(d.ImplementationEntity)).Description = v;
+                    d.ImplementationEntity.Description = v;
                 }
                 
                 private static void _Description_OnValueChanged(vw_UserRole e)
@@ -1299,12 +1297,12 @@ namespace LightSwitchApplication
                 
                 private static string _DisplayName_GetImplementationValue(DetailsClass d)
                 {
-                    return ((IImplementation)(d.ImplementationEntity)).DisplayName;
+                    return d.ImplementationEntity.DisplayName;
                 }
                 
                 private static void _DisplayName_SetImplementationValue(DetailsClass d, string v)
                 {
-                    ((IImplementation)(d.ImplementationEntity)).DisplayName = v;
+                    d.ImplementationEntity.DisplayName = v;
                 }
                 
                 private static void _DisplayName_OnValueChanged(vw_UserRole e)
@@ -1327,12 +1325,12 @@ namespace LightSwitchApplication
                 
                 private static string _Email_GetImplementationValue(DetailsClass d)
                 {
-                    return ((IImplementation)(d.ImplementationEntity)).Email;
+                    return d.ImplementationEntity.Email;
                 }
                 
                 private static void _Email_SetImplementationValue(DetailsClass d, string v)
                 {
-                    ((IImplementation)(d.ImplementationEntity)).Email = v;
+                    d.ImplementationEntity.Email = v;
                 }
                 
                 private static void _Email_OnValueChanged(vw_UserRole e)
@@ -1355,12 +1353,12 @@ namespace LightSwitchApplication
                 
                 private static global::System.Nullable<decimal> _ServiceFee_GetImplementationValue(DetailsClass d)
                 {
-                    return ((IImplementation)(d.ImplementationEntity)).ServiceFee;
+                    return d.ImplementationEntity.ServiceFee;
                 }
                 
                 private static void _ServiceFee_SetImplementationValue(DetailsClass d, global::System.Nullable<decimal> v)
                 {
-                    ((IImplementation)(d.ImplementationEntity)).ServiceFee = v;
+                    d.ImplementationEntity.ServiceFee = v;
                 }
                 
                 private static void _ServiceFee_OnValueChanged(vw_UserRole e)
@@ -1383,12 +1381,12 @@ namespace LightSwitchApplication
                 
                 private static string _BillingFrequency_GetImplementationValue(DetailsClass d)
                 {
-                    return ((IImplementation)(d.ImplementationEntity)).BillingFrequency;
+                    return d.ImplementationEntity.BillingFrequency;
                 }
                 
                 private static void _BillingFrequency_SetImplementationValue(DetailsClass d, string v)
                 {
-                    ((IImplementation)(d.ImplementationEntity)).BillingFrequency = v;
+                    d.ImplementationEntity.BillingFrequency = v;
                 }
                 
                 private static void _BillingFrequency_OnValueChanged(vw_UserRole e)
@@ -1411,12 +1409,12 @@ namespace LightSwitchApplication
                 
                 private static global::System.Nullable<int> _TrialPeriod_GetImplementationValue(DetailsClass d)
                 {
-                    return ((IImplementation)(d.ImplementationEntity)).TrialPeriod;
+                    return d.ImplementationEntity.TrialPeriod;
                 }
                 
                 private static void _TrialPeriod_SetImplementationValue(DetailsClass d, global::System.Nullable<int> v)
                 {
-                    ((IImplementation)(d.ImplementationEntity)).TrialPeriod = v;
+                    d.ImplementationEntity.TrialPeriod = v;
                 }
                 
                 private static void _TrialPeriod_OnValueChanged(vw_UserRole e)
@@ -1439,12 +1437,12 @@ namespace LightSwitchApplication
                 
                 private static string _TrialFrequency_GetImplementationValue(DetailsClass d)
                 {
-                    return ((IImplementation)(d.ImplementationEntity)).TrialFrequency;
+                    return d.ImplementationEntity.TrialFrequency;
                 }
                 
                 private static void _TrialFrequency_SetImplementationValue(DetailsClass d, string v)
                 {
-                    ((IImplementation)(d.ImplementationEntity)).TrialFrequency = v;
+                    d.ImplementationEntity.TrialFrequency = v;
                 }
                 
                 private static void _TrialFrequency_OnValueChanged(vw_UserRole e)
@@ -1467,12 +1465,12 @@ namespace LightSwitchApplication
                 
                 private static global::System.Nullable<int> _BillingPeriod_GetImplementationValue(DetailsClass d)
                 {
-                    return ((IImplementation)(d.ImplementationEntity)).BillingPeriod;
+                    return d.ImplementationEntity.BillingPeriod;
                 }
                 
                 private static void _BillingPeriod_SetImplementationValue(DetailsClass d, global::System.Nullable<int> v)
                 {
-                    ((IImplementation)(d.ImplementationEntity)).BillingPeriod = v;
+                    d.ImplementationEntity.BillingPeriod = v;
                 }
                 
                 private static void _BillingPeriod_OnValueChanged(vw_UserRole e)
@@ -1495,12 +1493,12 @@ namespace LightSwitchApplication
                 
                 private static global::System.Nullable<decimal> _TrialFee_GetImplementationValue(DetailsClass d)
                 {
-                    return ((IImplementation)(d.ImplementationEntity)).TrialFee;
+                    return d.ImplementationEntity.TrialFee;
                 }
                 
                 private static void _TrialFee_SetImplementationValue(DetailsClass d, global::System.Nullable<decimal> v)
                 {
-                    ((IImplementation)(d.ImplementationEntity)).TrialFee = v;
+                    d.ImplementationEntity.TrialFee = v;
                 }
                 
                 private static void _TrialFee_OnValueChanged(vw_UserRole e)
@@ -1523,12 +1521,12 @@ namespace LightSwitchApplication
                 
                 private static bool _IsPublic_GetImplementationValue(DetailsClass d)
                 {
-                    return ((IImplementation)(d.ImplementationEntity)).IsPublic;
+                    return d.ImplementationEntity.IsPublic;
                 }
                 
                 private static void _IsPublic_SetImplementationValue(DetailsClass d, bool v)
                 {
-                    ((IImplementation)(d.ImplementationEntity)).IsPublic = v;
+                    d.ImplementationEntity.IsPublic = v;
                 }
                 
                 private static void _IsPublic_OnValueChanged(vw_UserRole e)
@@ -1551,12 +1549,12 @@ namespace LightSwitchApplication
                 
                 private static bool _AutoAssignment_GetImplementationValue(DetailsClass d)
                 {
-                    return ((IImplementation)(d.ImplementationEntity)).AutoAssignment;
+                    return d.ImplementationEntity.AutoAssignment;
                 }
                 
                 private static void _AutoAssignment_SetImplementationValue(DetailsClass d, bool v)
                 {
-                    ((IImplementation)(d.ImplementationEntity)).AutoAssignment = v;
+                    d.ImplementationEntity.AutoAssignment = v;
                 }
                 
                 private static void _AutoAssignment_OnValueChanged(vw_UserRole e)
@@ -1579,12 +1577,12 @@ namespace LightSwitchApplication
                 
                 private static global::System.Nullable<int> _RoleGroupID_GetImplementationValue(DetailsClass d)
                 {
-                    return ((IImplementation)(d.ImplementationEntity)).RoleGroupID;
+                    return d.ImplementationEntity.RoleGroupID;
                 }
                 
                 private static void _RoleGroupID_SetImplementationValue(DetailsClass d, global::System.Nullable<int> v)
                 {
-                    ((IImplementation)(d.ImplementationEntity)).RoleGroupID = v;
+                    d.ImplementationEntity.RoleGroupID = v;
                 }
                 
                 private static void _RoleGroupID_OnValueChanged(vw_UserRole e)
@@ -1607,12 +1605,12 @@ namespace LightSwitchApplication
                 
                 private static string _RSVPCode_GetImplementationValue(DetailsClass d)
                 {
-                    return ((IImplementation)(d.ImplementationEntity)).RSVPCode;
+                    return d.ImplementationEntity.RSVPCode;
                 }
                 
                 private static void _RSVPCode_SetImplementationValue(DetailsClass d, string v)
                 {
-                    ((IImplementation)(d.ImplementationEntity)).RSVPCode = v;
+                    d.ImplementationEntity.RSVPCode = v;
                 }
                 
                 private static void _RSVPCode_OnValueChanged(vw_UserRole e)
@@ -1635,12 +1633,12 @@ namespace LightSwitchApplication
                 
                 private static string _IconFile_GetImplementationValue(DetailsClass d)
                 {
-                    return ((IImplementation)(d.ImplementationEntity)).IconFile;
+                    return d.ImplementationEntity.IconFile;
                 }
                 
                 private static void _IconFile_SetImplementationValue(DetailsClass d, string v)
                 {
-                    ((IImplementation)(d.ImplementationEntity)).IconFile = v;
+                    d.ImplementationEntity.IconFile = v;
                 }
                 
                 private static void _IconFile_OnValueChanged(vw_UserRole e)
@@ -1663,7 +1661,7 @@ namespace LightSwitchApplication
                 
                 private static global::System.Nullable<global::System.DateTime> _EffectiveDate_GetImplementationValue(DetailsClass d)
                 {
-                    return ((IImplementation)(d.ImplementationEntity)).EffectiveDate;
+                    return d.ImplementationEntity.EffectiveDate;
                 }
                 
                 /// <summary>
@@ -1674,7 +1672,7 @@ namespace LightSwitchApplication
                 /// </summary>
                 private static void _EffectiveDate_SetImplementationValue(DetailsClass d, global::System.Nullable<global::System.DateTime> v)
                 {
-                    ((IImplementation)(d.ImplementationEntity)).EffectiveDate = ((global::Microsoft.LightSwitch.Details.Framework.Base.BusinessDetails<vw_UserRole, DetailsClass>.ClearDateTimeKind(v)));
+                    d.ImplementationEntity.EffectiveDate = global::Microsoft.LightSwitch.Details.Framework.Base.BusinessDetails<vw_UserRole, DetailsClass>.ClearDateTimeKind(v);
                 }
                 
                 private static void _EffectiveDate_OnValueChanged(vw_UserRole e)
@@ -1697,7 +1695,7 @@ namespace LightSwitchApplication
                 
                 private static global::System.Nullable<global::System.DateTime> _ExpiryDate_GetImplementationValue(DetailsClass d)
                 {
-                    return ((IImplementation)(d.ImplementationEntity)).ExpiryDate;
+                    return d.ImplementationEntity.ExpiryDate;
                 }
                 
                 /// <summary>
@@ -1706,7 +1704,7 @@ namespace LightSwitchApplication
                 /// </summary>
                 private static void _ExpiryDate_SetImplementationValue(DetailsClass d, global::System.Nullable<global::System.DateTime> v)
                 {
-                    ((IImplementation)(d.ImplementationEntity)).ExpiryDate = ((global::Microsoft.LightSwitch.Details.Framework.Base.BusinessDetails<vw_UserRole, DetailsClass>.ClearDateTimeKind(v)));
+                    d.ImplementationEntity.ExpiryDate = global::Microsoft.LightSwitch.Details.Framework.Base.BusinessDetails<vw_UserRole, DetailsClass>.ClearDateTimeKind(v);
                 }
                 
                 private static void _ExpiryDate_OnValueChanged(vw_UserRole e)
@@ -1733,12 +1731,12 @@ namespace LightSwitchApplication
                 /// </summary>
                 private static global::System.Nullable<bool> _IsTrialUsed_GetImplementationValue(DetailsClass d)
                 {
-                    return ((IImplementation)(d.ImplementationEntity)).IsTrialUsed;
+                    return d.ImplementationEntity.IsTrialUsed;
                 }
                 
                 private static void _IsTrialUsed_SetImplementationValue(DetailsClass d, global::System.Nullable<bool> v)
                 {
-                    ((IImplementation)(d.ImplementationEntity)).IsTrialUsed = v;
+                    d.ImplementationEntity.IsTrialUsed = v;
                 }
                 
                 private static void _IsTrialUsed_OnValueChanged(vw_UserRole e)
@@ -1761,12 +1759,12 @@ namespace LightSwitchApplication
                 
                 private static global::System.Nullable<int> _CreatedByUserID_GetImplementationValue(DetailsClass d)
                 {
-                    return ((IImplementation)(d.ImplementationEntity)).CreatedByUserID;
+                    return d.ImplementationEntity.CreatedByUserID;
                 }
                 
                 private static void _CreatedByUserID_SetImplementationValue(DetailsClass d, global::System.Nullable<int> v)
                 {
-                    ((IImplementation)(d.ImplementationEntity)).CreatedByUserID = v;
+                    d.ImplementationEntity.CreatedByUserID = v;
                 }
                 
                 private static void _CreatedByUserID_OnValueChanged(vw_UserRole e)
@@ -1789,7 +1787,7 @@ namespace LightSwitchApplication
                 
                 private static global::System.Nullable<global::System.DateTime> _CreatedOnDate_GetImplementationValue(DetailsClass d)
                 {
-                    return ((IImplementation)(d.ImplementationEntity)).CreatedOnDate;
+                    return d.ImplementationEntity.CreatedOnDate;
                 }
                 
                 /// <summary>
@@ -1798,7 +1796,7 @@ namespace LightSwitchApplication
                 /// </summary>
                 private static void _CreatedOnDate_SetImplementationValue(DetailsClass d, global::System.Nullable<global::System.DateTime> v)
                 {
-                    ((IImplementation)(d.ImplementationEntity)).CreatedOnDate = ((global::Microsoft.LightSwitch.Details.Framework.Base.BusinessDetails<vw_UserRole, DetailsClass>.ClearDateTimeKind(v)));
+                    d.ImplementationEntity.CreatedOnDate = global::Microsoft.LightSwitch.Details.Framework.Base.BusinessDetails<vw_UserRole, DetailsClass>.ClearDateTimeKind(v);
                 }
                 
                 private static void _CreatedOnDate_OnValueChanged(vw_UserRole e)
@@ -1821,12 +1819,12 @@ namespace LightSwitchApplication
                 
                 private static global::System.Nullable<int> _LastModifiedByUserID_GetImplementationValue(DetailsClass d)
                 {
-                    return ((IImplementation)(d.ImplementationEntity)).LastModifiedByUserID;
+                    return d.ImplementationEntity.LastModifiedByUserID;
                 }
                 
                 private static void _LastModifiedByUserID_SetImplementationValue(DetailsClass d, global::System.Nullable<int> v)
                 {
-                    ((IImplementation)(d.ImplementationEntity)).LastModifiedByUserID = v;
+                    d.ImplementationEntity.LastModifiedByUserID = v;
                 }
                 
                 private static void _LastModifiedByUserID_OnValueChanged(vw_UserRole e)
@@ -1849,7 +1847,7 @@ namespace LightSwitchApplication
                 
                 private static global::System.Nullable<global::System.DateTime> _LastModifiedOnDate_GetImplementationValue(DetailsClass d)
                 {
-                    return ((IImplementation)(d.ImplementationEntity)).LastModifiedOnDate;
+                    return d.ImplementationEntity.LastModifiedOnDate;
                 }
                 
                 /// <summary>
@@ -1858,7 +1856,7 @@ namespace LightSwitchApplication
                 /// </summary>
                 private static void _LastModifiedOnDate_SetImplementationValue(DetailsClass d, global::System.Nullable<global::System.DateTime> v)
                 {
-                    ((IImplementation)(d.ImplementationEntity)).LastModifiedOnDate = ((global::Microsoft.LightSwitch.Details.Framework.Base.BusinessDetails<vw_UserRole, DetailsClass>.ClearDateTimeKind(v)));
+                    d.ImplementationEntity.LastModifiedOnDate = global::Microsoft.LightSwitch.Details.Framework.Base.BusinessDetails<vw_UserRole, DetailsClass>.ClearDateTimeKind(v);
                 }
                 
                 private static void _LastModifiedOnDate_OnValueChanged(vw_UserRole e)
@@ -1868,7 +1866,7 @@ namespace LightSwitchApplication
             
             /// <summary>
             /// This is the contract the backing implementation entity must fulfil. Every getter and
-            /// setter callback casts to it. Its member types must match the public properties
+            /// setter callback goes through it. Its member types must match the public properties
             /// exactly, nullable versus non-nullable included, or the callbacks will not compile.
             /// </summary>
             public interface IImplementation : global::Microsoft.LightSwitch.Internal.IEntityImplementation
