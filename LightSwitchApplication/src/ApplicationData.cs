@@ -380,7 +380,7 @@ namespace LightSwitchApplication
         /// </summary>
         public global::LightSwitchApplication.Category Categories_Single(Nullable<int> Id)
         {
-            return ((MethodInvocation<ApplicationData, DetailsClass, global::LightSwitchApplication.Category>)this.Details.Methods.Categories_Single.CreateInvocation(Id)).Execute();
+            return this.Details.Methods.Categories_Single.CreateInvocation(Id).Execute();
         }
         
         /// <summary>
@@ -388,7 +388,7 @@ namespace LightSwitchApplication
         /// </summary>
         public global::LightSwitchApplication.Category Categories_SingleOrDefault(Nullable<int> Id)
         {
-            return ((MethodInvocation<ApplicationData, DetailsClass, global::LightSwitchApplication.Category>)this.Details.Methods.Categories_SingleOrDefault.CreateInvocation(Id)).Execute();
+            return this.Details.Methods.Categories_SingleOrDefault.CreateInvocation(Id).Execute();
         }
         
         /// <summary>
@@ -396,7 +396,7 @@ namespace LightSwitchApplication
         /// </summary>
         public global::LightSwitchApplication.Post Posts_Single(Nullable<int> Id)
         {
-            return ((MethodInvocation<ApplicationData, DetailsClass, global::LightSwitchApplication.Post>)this.Details.Methods.Posts_Single.CreateInvocation(Id)).Execute();
+            return this.Details.Methods.Posts_Single.CreateInvocation(Id).Execute();
         }
         
         /// <summary>
@@ -404,7 +404,7 @@ namespace LightSwitchApplication
         /// </summary>
         public global::LightSwitchApplication.Post Posts_SingleOrDefault(Nullable<int> Id)
         {
-            return ((MethodInvocation<ApplicationData, DetailsClass, global::LightSwitchApplication.Post>)this.Details.Methods.Posts_SingleOrDefault.CreateInvocation(Id)).Execute();
+            return this.Details.Methods.Posts_SingleOrDefault.CreateInvocation(Id).Execute();
         }
         
         /// <summary>
@@ -412,7 +412,7 @@ namespace LightSwitchApplication
         /// </summary>
         public global::LightSwitchApplication.Message Messages_Single(Nullable<int> Id)
         {
-            return ((MethodInvocation<ApplicationData, DetailsClass, global::LightSwitchApplication.Message>)this.Details.Methods.Messages_Single.CreateInvocation(Id)).Execute();
+            return this.Details.Methods.Messages_Single.CreateInvocation(Id).Execute();
         }
         
         /// <summary>
@@ -420,7 +420,7 @@ namespace LightSwitchApplication
         /// </summary>
         public global::LightSwitchApplication.Message Messages_SingleOrDefault(Nullable<int> Id)
         {
-            return ((MethodInvocation<ApplicationData, DetailsClass, global::LightSwitchApplication.Message>)this.Details.Methods.Messages_SingleOrDefault.CreateInvocation(Id)).Execute();
+            return this.Details.Methods.Messages_SingleOrDefault.CreateInvocation(Id).Execute();
         }
     }
 }

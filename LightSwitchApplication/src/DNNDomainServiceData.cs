@@ -17,7 +17,7 @@ namespace LightSwitchApplication {
         }
         
         public vw_UserRole vw_UserRoles_Single(System.Nullable<int> UserRoleID, System.Nullable<int> RoleID, System.Nullable<int> UserID, System.Nullable<int> PortalID, string RoleName, string Username, string DisplayName, System.Nullable<bool> IsPublic, System.Nullable<bool> AutoAssignment) {
-            return ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<DNNDomainServiceData, DNNDomainServiceData.DetailsClass, vw_UserRole>)(this.Details.Methods.vw_UserRoles_Single.CreateInvocation(new object[] {
+            return this.Details.Methods.vw_UserRoles_Single.CreateInvocation(new object[] {
                         UserRoleID,
                         RoleID,
                         UserID,
@@ -26,11 +26,11 @@ namespace LightSwitchApplication {
                         Username,
                         DisplayName,
                         IsPublic,
-                        AutoAssignment}))).Execute();
+                        AutoAssignment}).Execute();
         }
         
         public vw_UserRole vw_UserRoles_SingleOrDefault(System.Nullable<int> UserRoleID, System.Nullable<int> RoleID, System.Nullable<int> UserID, System.Nullable<int> PortalID, string RoleName, string Username, string DisplayName, System.Nullable<bool> IsPublic, System.Nullable<bool> AutoAssignment) {
-            return ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<DNNDomainServiceData, DNNDomainServiceData.DetailsClass, vw_UserRole>)(this.Details.Methods.vw_UserRoles_SingleOrDefault.CreateInvocation(new object[] {
+            return this.Details.Methods.vw_UserRoles_SingleOrDefault.CreateInvocation(new object[] {
                         UserRoleID,
                         RoleID,
                         UserID,
@@ -39,7 +39,7 @@ namespace LightSwitchApplication {
                         Username,
                         DisplayName,
                         IsPublic,
-                        AutoAssignment}))).Execute();
+                        AutoAssignment}).Execute();
         }
         
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
