@@ -91,8 +91,8 @@ namespace LightSwitchApplication
             
             static DetailsClass()
             {
-                CreateScalarQueryMethod<ApplicationData, DetailsClass, global::LightSwitchApplication.Category>.Entry unused1 = DetailsClass.MethodSetProperties.Categories_Single;
-                DataServiceEntitySetProperty<ApplicationData, DetailsClass, global::LightSwitchApplication.Category>.Entry unused2 = DetailsClass.PropertySetProperties.Categories;
+                CreateScalarQueryMethod<ApplicationData, DetailsClass, global::LightSwitchApplication.Category>.Entry entry__Categories_Single = DetailsClass.MethodSetProperties.Categories_Single;
+                DataServiceEntitySetProperty<ApplicationData, DetailsClass, global::LightSwitchApplication.Category>.Entry entry__Categories = DetailsClass.PropertySetProperties.Categories;
             }
             
             /// <summary>

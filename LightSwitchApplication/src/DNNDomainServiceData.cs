@@ -57,14 +57,14 @@ namespace LightSwitchApplication {
             private Microsoft.LightSwitch.Details.Framework.CreateScalarQueryMethod<DNNDomainServiceData, DNNDomainServiceData.DetailsClass, vw_UserRole>.Data _vw_UserRoles_SingleOrDefault;
             
             static DetailsClass() {
-                Microsoft.LightSwitch.Details.Framework.CreateScalarQueryMethod<DNNDomainServiceData, DNNDomainServiceData.DetailsClass, vw_UserRole>.Entry temp1 = DNNDomainServiceData.DetailsClass.MethodSetProperties.vw_UserRoles_Single;
-                Microsoft.LightSwitch.Details.Framework.DataServiceEntitySetProperty<DNNDomainServiceData, DNNDomainServiceData.DetailsClass, vw_UserRole>.Entry temp0 = DNNDomainServiceData.DetailsClass.PropertySetProperties.vw_UserRoles;
+                Microsoft.LightSwitch.Details.Framework.CreateScalarQueryMethod<DNNDomainServiceData, DNNDomainServiceData.DetailsClass, vw_UserRole>.Entry entry__vw_UserRoles_Single = DNNDomainServiceData.DetailsClass.MethodSetProperties.vw_UserRoles_Single;
+                Microsoft.LightSwitch.Details.Framework.DataServiceEntitySetProperty<DNNDomainServiceData, DNNDomainServiceData.DetailsClass, vw_UserRole>.Entry entry__vw_UserRoles = DNNDomainServiceData.DetailsClass.PropertySetProperties.vw_UserRoles;
             }
 
             public DetailsClass() {
             }
             
-            public DNNDomainServiceData.DetailsClass.MethodSet Methods {
+            public new DNNDomainServiceData.DetailsClass.MethodSet Methods {
                 get {
                     return base.Methods;
                 }

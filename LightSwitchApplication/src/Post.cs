@@ -47,7 +47,7 @@ namespace LightSwitchApplication
         
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
         [System.Diagnostics.DebuggerNonUserCode()]
-        private new Microsoft.LightSwitch.IApplication<LightSwitchApplication.DataWorkspace> Application
+        private Microsoft.LightSwitch.IApplication<LightSwitchApplication.DataWorkspace> Application
         {
             get
             {
