@@ -216,7 +216,7 @@ namespace LightSwitchApplication
             static DetailsClass()
             {
                 __MessageEntry = new Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<Message, LightSwitchApplication.Message.DetailsClass>.Entry(__Message_CreateNew, __Message_Created, __Message_AllowSaveWithErrors);
-                Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Message,Message.DetailsClass,int>.Entry __PropertySetEntry = LightSwitchApplication.Message.DetailsClass.PropertySetProperties.Id;
+                Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Message,Message.DetailsClass,int>.Entry entry__Id = LightSwitchApplication.Message.DetailsClass.PropertySetProperties.Id;
             }
             
             private static Message __Message_CreateNew(Microsoft.LightSwitch.Framework.EntitySet<Message> es)

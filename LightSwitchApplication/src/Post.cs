@@ -259,7 +259,7 @@ namespace LightSwitchApplication
             static DetailsClass()
             {
                 __PostEntry = new Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<Post, DetailsClass>.Entry(new System.Func<Microsoft.LightSwitch.Framework.EntitySet<Post>, Post>(__Post_CreateNew), new System.Action<Post>(__Post_Created), new System.Func<Post, bool>(__Post_AllowSaveWithErrors));
-                Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Post, DetailsClass, int>.Entry entry = Post.DetailsClass.PropertySetProperties.Id;
+                Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Post, DetailsClass, int>.Entry entry__Id = Post.DetailsClass.PropertySetProperties.Id;
             }
             
             private static global::LightSwitchApplication.Post __Post_CreateNew(Microsoft.LightSwitch.Framework.EntitySet<Post> es)

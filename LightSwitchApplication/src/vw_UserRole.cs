@@ -496,13 +496,13 @@ namespace LightSwitchApplication
                 // DetailsClass is first used. The local variable is never read; only the access
                 // matters. Removing this line would leave entry creation to whenever
                 // PropertySetProperties is first touched elsewhere.
-                var initializeEntry = DetailsClass.PropertySetProperties.UserRoleID;
+                var entry__UserRoleID = DetailsClass.PropertySetProperties.UserRoleID;
             }
             
             /// <summary>
             /// This is the factory handed to the framework through __vw_UserRoleEntry. It must pass
-            /// the set through so the new instance is bound to it, as the constructor on line 20
-            /// requires.
+            /// the set through so the new instance is bound to it, as the constructor that takes
+            /// the set requires.
             /// </summary>
             private static vw_UserRole __vw_UserRole_CreateNew(global::Microsoft.LightSwitch.Framework.EntitySet<vw_UserRole> es)
             {
